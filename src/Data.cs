@@ -16,9 +16,8 @@ namespace BinaryRead
 
         public void Read(ContentReader input)
         {
-            int length = (int)((System.IO.BinaryReader)input).BaseStream.Length;
             // ReadBytes returns a shorter array if the stream ends first.
-            data = ((System.IO.BinaryReader)input).ReadBytes (length);
+            data = input.ReadBytes((int)input.BaseStream.Length);
         }
     }
 }
